@@ -1,0 +1,6 @@
+public enum BoxDropType
+{
+	Goods,
+	Guns,
+	Knifes
+}

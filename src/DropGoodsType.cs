@@ -1,0 +1,20 @@
+public enum DropGoodsType
+{
+	BloodVial,
+	BigBloodVial,
+	PistolAmmo,
+	ShotgunAmmo,
+	RifleAmmo,
+	DeerSkin,
+	CheetahSkin,
+	BearSkin,
+	WolfSkin,
+	FoxSkin,
+	GunPart1,
+	GunPart2,
+	GunPart3,
+	GunPart4,
+	WHISKY,
+	Gold,
+	Diamond
+}
