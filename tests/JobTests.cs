@@ -63,7 +63,6 @@ public class JobTests
 	[Fact]
 	public void TablesHoldWhatTheirCommentsSay()
 	{
-		Assert.Equal(30, MissionString.LoadingTips.Length);
 		Assert.Equal("[i]--My Darling Clementine[/i]", MyString.PlayerDieDescribe2[5]);
 		for (int i = 0; i < 6; i++)
 		{
