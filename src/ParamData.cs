@@ -5,7 +5,7 @@ public class ParamData
 	/// <summary>
 	/// 0.03 seconds, roughly 33 updates per second.
 	/// </summary>
-	public static float FrameUpdateTime = 3f / 100f;
+	public static float FrameUpdateTime = 0.03f;
 
 	public static float SeparationCoefficient = 0.9f;
 
@@ -13,7 +13,7 @@ public class ParamData
 	/// These thresholds are squared lengths: 0.3481 is 0.59² for walking and 0.36 is 0.6² for
 	/// running. Compare them against sqrMagnitude, not magnitude.
 	/// </summary>
-	public static float RockerForWalkSqr = 0.34809998f;
+	public static float RockerForWalkSqr = 0.59f * 0.59f;
 
 	public static float RockerForRunSqr = 0.36f;
 
