@@ -20,7 +20,7 @@ public class GoodsLoader
 	{
 		if (goodsOriDatas == null)
 		{
-			goodsOriDatas = (Resources.Load(MyString.GoodsDir) as TextAsset).text.Split(new char[2] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries).Skip(1).Select((string line) => line.Split(',')).ToDictionary((string[] cells) => int.Parse(cells[0]), (string[] cells) => new GoodsOriData
+			goodsOriDatas = (Resources.Load(MyString.GoodsDir) as TextAsset).text.Split(new char[2] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries).Skip(1).Select(line => line.Split(',')).ToDictionary(cells => int.Parse(cells[0]), cells => new GoodsOriData
 			{
 				dropGoodsType = Enum.Parse<DropGoodsType>(cells[1])
 			});

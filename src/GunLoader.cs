@@ -20,7 +20,7 @@ public class GunLoader
 	{
 		if (gunOriDatas == null)
 		{
-			gunOriDatas = (Resources.Load(MyString.GunsDir) as TextAsset).text.Split(new char[2] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries).Skip(1).Select((string line) => line.Split(',')).ToDictionary((string[] cells) => int.Parse(cells[0]), (string[] cells) => new GunOriData
+			gunOriDatas = (Resources.Load(MyString.GunsDir) as TextAsset).text.Split(new char[2] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries).Skip(1).Select(line => line.Split(',')).ToDictionary(cells => int.Parse(cells[0]), cells => new GunOriData
 			{
 				name = cells[1]
 			});

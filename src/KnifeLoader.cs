@@ -20,7 +20,7 @@ public class KnifeLoader
 	{
 		if (knifeOriDatas == null)
 		{
-			knifeOriDatas = (Resources.Load(MyString.KnifesDir) as TextAsset).text.Split(new char[2] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries).Skip(1).Select((string line) => line.Split(',')).ToDictionary((string[] cells) => int.Parse(cells[0]), (string[] cells) => new KnifeOriData
+			knifeOriDatas = (Resources.Load(MyString.KnifesDir) as TextAsset).text.Split(new char[2] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries).Skip(1).Select(line => line.Split(',')).ToDictionary(cells => int.Parse(cells[0]), cells => new KnifeOriData
 			{
 				name = cells[1]
 			});
