@@ -64,7 +64,7 @@ public class JobTests
 	public void TablesHoldWhatTheirCommentsSay()
 	{
 		Assert.Equal("[i]--My Darling Clementine[/i]", MyString.PlayerDieDescribe2[5]);
-		for (int i = 0; i < 6; i++)
+		for (int i = 0; i < MyString.StoreGemGet.Length; i++)
 		{
 			Assert.Equal(MyString.StoreGemGet[i] * 100, MyString.StoreGoldGet[i]);
 		}
