@@ -1,7 +1,7 @@
 using System;
 using Xunit;
 
-public class JobTests
+public class ScriptTests
 {
 	[Fact]
 	public void MainMissionGivesItsTextAndEachStep()
