@@ -492,7 +492,7 @@ public class MissionString
             case 13:
                 if (index == 0)
                 {
-                    // Mission 13 has 11 steps, 0 to 10. After the opening step, each of the three
+                    // Mission 13 has 11 steps, 0 to 10. After the first two steps, each of the three
                     // cowboys follows a find, clear and return pattern of three steps.
                     return "Find [36D80F]3 Lost Cowboy[-] elsewhere";
 
